@@ -1,0 +1,6 @@
+namespace ExcelUdf.Automation
+{
+    public abstract class UdfBase
+    {
+    }
+}
