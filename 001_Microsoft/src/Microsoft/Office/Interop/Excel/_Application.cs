@@ -12,6 +12,7 @@ namespace Microsoft.Office.Interop.Excel
     /// ExcelApplication succeeds.
     /// </summary>
     [TypeIdentifier]
+    [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     [DefaultMember("_Default")]
     [Guid("000208D5-0000-0000-C000-000000000046")]
     [ComImport]
