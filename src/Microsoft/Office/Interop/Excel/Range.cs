@@ -5,7 +5,6 @@ namespace Microsoft.Office.Interop.Excel
     using System;
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
-    using Microsoft.Office.Interop.Excel;
     using System.Collections;
     using System.Reflection;
 

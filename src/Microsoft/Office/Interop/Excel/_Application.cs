@@ -4,7 +4,6 @@ namespace Microsoft.Office.Interop.Excel
 {
     using System;
     using System.Runtime.InteropServices;
-    using Microsoft.Office.Interop.Excel;
     using System.Reflection;
 
     /// <summary>
